@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace EnumProblem
+{
+    public partial class App : Application
+    {
+    }
+}
